@@ -6,6 +6,7 @@ namespace FME.Localization.Foundation.Implementation
 
     internal sealed class LocalizedApp : App
     {
+        internal static bool DummyMember;
 
         static LocalizedApp()
         {

@@ -7,6 +7,7 @@ namespace FME.Localization.Foundation.Implementation
     /// </summary>
     sealed class _Common : FME.Localization.Foundation.Private.Common
     {
+        internal static bool DummyMember;
         /// <summary>
         /// The static constructor runs once per application domain, before the first access to any
         /// static member through this type. Every text is therefore set by the time any of them is

@@ -5,6 +5,7 @@ namespace FME.Localization.Foundation.Implementation
 	/// </summary>
 	internal sealed class _Dialog : Foundation.Private.Dialog
 	{
+		internal static bool DummyMember;
 		/// <summary>
 		/// Creates a new instance of the _Dialog class.
 		/// </summary>

@@ -5,6 +5,7 @@ namespace FME.Localization.Foundation.Implementation
 	/// </summary>
 	internal sealed class _View : Foundation.Private.View
 	{
+		internal static bool DummyMember;
 		/// <summary>
 		/// Creates a new instance of the _View class.
 		/// </summary>
